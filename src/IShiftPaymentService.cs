@@ -1,4 +1,5 @@
 using IWOS.Model.Models.ShiftPayment;
+using System.Net;
 using System.Threading.Tasks;
 
 namespace IWOS.Service.Abstractions

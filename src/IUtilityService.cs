@@ -1,5 +1,3 @@
-using IWOS.Model.Models.Printer;
-
 namespace IWOS.Service.Abstractions
 {
     public interface IUtilityService

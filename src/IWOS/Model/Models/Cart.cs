@@ -1,0 +1,10 @@
+namespace IWOS.Model.Models.Cart
+{
+    public class Cart
+    {
+    }
+
+    public class CartCustomData
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace IWOS.Model.Models.CartForMobile
+{
+    public class OrderInfo
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace IWOS.Model.Models.ContactUs
+{
+    public class Contacts
+    {
+    }
+}

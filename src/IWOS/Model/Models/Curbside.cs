@@ -1,0 +1,6 @@
+namespace IWOS.Model.Models.Curbside
+{
+    public class CurbsideResponse
+    {
+    }
+}

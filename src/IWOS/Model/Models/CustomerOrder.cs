@@ -1,0 +1,10 @@
+namespace IWOS.Model.Models.CustomerOrder
+{
+    public class CustomerOrder
+    {
+    }
+
+    public class CustomerMobileOrder
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace IWOS.Model.Models.HealthCheck
+{
+    public class HealthCheckOrderDetails
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace IWOS.Model.Models.MenuCategoryItem
+{
+    public class MenuCategorySetup
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace IWOS.Model.Models.Order
+{
+    public class OrderStatus
+    {
+    }
+}

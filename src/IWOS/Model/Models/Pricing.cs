@@ -1,0 +1,10 @@
+namespace IWOS.Model.Models.Pricing
+{
+    public class OptionItem
+    {
+    }
+
+    public class ItemPriceResponse
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace IWOS.Model.Models.ProcessTime
+{
+    public class ProcessTimes
+    {
+    }
+}
