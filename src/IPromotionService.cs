@@ -14,7 +14,7 @@ namespace IWOS.Service.Abstractions
         ValidateCoupon ValidateCoupon(List<CustomizeMenuModel> menuItemCustomizations, Coupon coupon,
             MenuSetup menu);
 
-        public string ConvertDigitToWords(int digit);
+        string ConvertDigitToWords(int digit);
 
         /// <summary>
         /// couponGuid identifies the applied coupon instance so its partly added items can be
