@@ -25,7 +25,7 @@ namespace IWOS.Service
         /// Built from the mobile text plus " at", so it reads as a sentence that the caller
         /// finishes with a restaurant phone number.
         /// </summary>
-        public static string Shift4Failure = Shift4failureForMobile + " " + "at";
+        public static string Shift4Failure = Shift4failureForMobile + " at";
 
         /// <summary>
         /// Ends with "at" so a restaurant contact number can be appended after it.
